@@ -62,8 +62,7 @@ namespace RosterCOMLib
         }
         public void ChildFormShowModal()
         {
-            CChildMUI childForm = new CChildMUI();
-            childForm.ShowDialog();
+            new CChildMUI().ShowDialog();
         }
         public IntPtr GetChildHandle()
         {
@@ -75,13 +74,11 @@ namespace RosterCOMLib
         }
         public void MainFormShow()
         {
-            frmMain mainForm = new frmMain();
-            mainForm.Show();
+            new frmMain().Show();
         }
         public void MainFormShowModal()
         {
-            frmMain mainForm = new frmMain();
-            mainForm.ShowDialog();
+            new frmMain().ShowDialog();
         }
         public IntPtr GetMainHandle()
         {
